@@ -1,0 +1,2 @@
+// Stands in for Unity's Cinemachine.
+namespace Cinemachine { }
